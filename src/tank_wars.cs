@@ -10,7 +10,7 @@ internal sealed class _SmallBasicProgram
   static Primitive write;
   
   [STAThreadAttribute]
-  internal static void _Main()
+  internal static void Main()
   {
     SmallBasicApplication.BeginProgram();
     GraphicsWindow.Height = 800;

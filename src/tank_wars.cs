@@ -9,7 +9,7 @@ internal sealed class _SmallBasicProgram
   static Primitive buttonname;
   static Primitive write;
   
-  [STAThreadAttribute]
+  [STAThread]
   internal static void Main()
   {
     SmallBasicApplication.BeginProgram();
